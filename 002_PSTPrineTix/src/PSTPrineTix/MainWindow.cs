@@ -4,6 +4,9 @@ namespace PSTPrineTix
 {
     public partial class MainWindow : System.Windows.Forms.Form
     {
+        // The program's own folder; BaseDirectory ends with a separator, as the log paths need.
+        private string strInstallationPath = System.AppDomain.CurrentDomain.BaseDirectory;
+
         private void WriteFileContent(string mergeContents)
         {
             try
