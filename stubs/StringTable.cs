@@ -3,7 +3,7 @@
 // alone, so code that reads the table runs over those keys.
 namespace PSTPrineTix
 {
-    internal static class StringTable
+    public static class StringTable
     {
         public static string Get(int id)
         {

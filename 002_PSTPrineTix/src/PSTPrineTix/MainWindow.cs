@@ -4,8 +4,9 @@ namespace PSTPrineTix
 {
     public partial class MainWindow : System.Windows.Forms.Form
     {
-        // The program's own folder; BaseDirectory ends with a separator, as the log paths need.
-        private string strInstallationPath = System.AppDomain.CurrentDomain.BaseDirectory;
+        // The program's own folder, ending with one separator as the log paths need: the
+        // BaseDirectory of an AppDomain that a host made may have none.
+        private string strInstallationPath = System.AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 
         private void WriteFileContent(string mergeContents)
         {
