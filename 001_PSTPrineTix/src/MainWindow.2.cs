@@ -25,25 +25,20 @@ namespace PSTPrineTix
                 //To replace special characters to its respective html format
                 if (str.IndexOf("html>", 0, StringComparison.OrdinalIgnoreCase) >= 0 || str.IndexOf("head>", 0, StringComparison.OrdinalIgnoreCase) >= 0)
                 {
-                    // This check is case-sensitive, unlike the two outer checks. A body whose only
-                    // tag is written "BODY>" passes the outer test but is left untouched.
-                    if (str.IndexOf("body>", 0) >= 0)
+                    if (str.IndexOf("body>", 0, StringComparison.OrdinalIgnoreCase) >= 0)
                     {
                         // Replace is ordinal and case-sensitive, so entity names must match
                         // exactly. "&Aring;" and "&aring;" are separate rules, and "&LT;" is never
                         // decoded. Entities are matched by name only, so numeric forms such as
-                        // "&#60;" pass through unchanged.
-                        str = str.Replace("&lt;", "<");
-                        str = str.Replace("&gt;", ">");
+                        // "&#60;" pass through unchanged. The body is already html, so "&lt;" and
+                        // "&gt;" stay escaped: decoding them would turn the sender's text into markup.
                         // "&nbsp;" becomes an ordinary space. Runs of these may therefore collapse
                         // into one space when the exported HTML is rendered.
                         str = str.Replace("&nbsp;", " ");
                         str = str.Replace("&copy;", "©");
                         str = str.Replace("&euro;", "€");
                         str = str.Replace("&reg;", "®");
-                        // "&cent;" maps to the fullwidth cent sign U+FFE0, not U+00A2. Anything
-                        // comparing the output against the ordinary cent sign will not match.
-                        str = str.Replace("&cent;", "￠");
+                        str = str.Replace("&cent;", "¢");
                         str = str.Replace("&trade;", "™");
                         str = str.Replace("&checkmark;", "✓");
                         str = str.Replace("&plusmn;", "±");
@@ -56,8 +51,7 @@ namespace PSTPrineTix
                         str = str.Replace("&ge;", "≥");
                         // "&yen;", "&Yuml;", "&ge;" and "&Ccedil;" each appear twice before the
                         // &amp; step. The second Replace finds nothing the first one missed, so
-                        // either copy can go without changing the output. Copies after the &amp;
-                        // step do matter.
+                        // either copy can go without changing the output.
                         str = str.Replace("&yen;", "¥");
                         str = str.Replace("&Yuml;", "Ÿ");
                         str = str.Replace("&THORN;", "Þ");
@@ -67,12 +61,6 @@ namespace PSTPrineTix
                         str = str.Replace("&acirc;", "â");
                         str = str.Replace("&aelig;", "æ");
                         str = str.Replace("&agrave;", "à");
-                        // Every entity decoded before this line is decoded only once, but anything
-                        // this line uncovers gets a second pass only from the repeats further
-                        // down. For example, "&amp;lt;" becomes "&lt;" here and stays that way,
-                        // while "&amp;gt;" becomes "&gt;" and then ">" when the &gt; rule repeats
-                        // below. Moving this line changes which text is decoded twice.
-                        str = str.Replace("&amp;", "&");
                         str = str.Replace("&apos;", "'");
                         str = str.Replace("&aring;", "å");
                         str = str.Replace("&atilde;", "ã");
@@ -115,15 +103,9 @@ namespace PSTPrineTix
                         str = str.Replace("&frac12;", "½");
                         str = str.Replace("&frac14;", "¼");
                         str = str.Replace("&frac34;", "¾");
-                        // "&frasl;" is removed outright rather than mapped to a character, so
-                        // "1&frasl;2" becomes "12".
-                        str = str.Replace("&frasl;", "");
+                        str = str.Replace("&frasl;", "⁄");
                         str = str.Replace("&gamma;", "γ");
                         str = str.Replace("&ge;", "≥");
-                        // This repeats the earlier &gt; rule. The only new matches it can find are
-                        // ones created by the &amp; step above, so removing it changes the output
-                        // for input containing "&amp;gt;".
-                        str = str.Replace("&gt;", ">");
                         str = str.Replace("&harr;", "↔");
                         str = str.Replace("&hArr;", "⇔");
                         str = str.Replace("&hearts;", "♥");
@@ -152,28 +134,30 @@ namespace PSTPrineTix
                         str = str.Replace("&Ccedil;", "Ç");
                         str = str.Replace("&Epsilon;", "Ε");
                         str = str.Replace("&Euml;", "Ë");
-                        // This is the last rule of the literal-tag branch. Entities that appear
+                        // This is the last entity rule of the literal-tag branch. Entities that appear
                         // only in the other branch, such as "&Iacute;" or "&larr;", stay encoded
                         // when the input already has real html or head tags.
                         str = str.Replace("&Gamma;", "Γ");
+                        // "&amp;" is decoded last, so an entity that it uncovers, such as
+                        // "&amp;gt;", is not decoded a second time.
+                        str = str.Replace("&amp;", "&");
                     }
                 }
                 else
                 {
                     //To replace special characters to its respective html format
-                    if (str.IndexOf("&lt;html&gt;", 0) > 0)
+                    if (str.IndexOf("&lt;html&gt;", 0) >= 0)
                     {
                         // This branch runs only when neither "html>" nor "head>" appears literally
                         // in any letter case. The whole document then has to be entity-encoded,
-                        // with "&lt;html&gt;" found, case-sensitively, at a position greater than
-                        // zero. A string that starts with that marker at index 0 is not decoded.
+                        // with "&lt;html&gt;" found, case-sensitively, anywhere, also at its start.
                         str = str.Replace("&lt;", "<");
                         str = str.Replace("&gt;", ">");
                         str = str.Replace("&nbsp;", " ");
                         str = str.Replace("&copy;", "©");
                         str = str.Replace("&euro;", "€");
                         str = str.Replace("&reg;", "®");
-                        str = str.Replace("&cent;", "￠");
+                        str = str.Replace("&cent;", "¢");
                         str = str.Replace("&trade;", "™");
                         str = str.Replace("&checkmark;", "✓");
                         str = str.Replace("&plusmn;", "±");
@@ -193,10 +177,6 @@ namespace PSTPrineTix
                         str = str.Replace("&acirc;", "â");
                         str = str.Replace("&aelig;", "æ");
                         str = str.Replace("&agrave;", "à");
-                        // Same ordering rule as in the other branch. Anything that appears only
-                        // once this step runs is decoded again only where a later line repeats
-                        // that entity, as &gt; and &apos; do further down.
-                        str = str.Replace("&amp;", "&");
                         str = str.Replace("&apos;", "'");
                         str = str.Replace("&aring;", "å");
                         str = str.Replace("&atilde;", "ã");
@@ -237,7 +217,7 @@ namespace PSTPrineTix
                         str = str.Replace("&frac12;", "½");
                         str = str.Replace("&frac14;", "¼");
                         str = str.Replace("&frac34;", "¾");
-                        str = str.Replace("&frasl;", "");
+                        str = str.Replace("&frasl;", "⁄");
                         str = str.Replace("&gamma;", "γ");
                         str = str.Replace("&ge;", "≥");
                         str = str.Replace("&gt;", ">");
@@ -268,9 +248,7 @@ namespace PSTPrineTix
                         str = str.Replace("&Eacute;", "É");
                         str = str.Replace("&Ccedil;", "Ç");
                         str = str.Replace("&Epsilon;", "Ε");
-                        // This repeats the &apos; rule that runs before the &amp; step. After it,
-                        // "&amp;apos;" becomes a plain apostrophe in this branch, while in the
-                        // other branch it stays as "&apos;".
+                        // This repeats the &apos; rule above and finds nothing that one missed.
                         str = str.Replace("&apos;", "'");
                         str = str.Replace("&Gamma;", "Γ");
                         str = str.Replace("&Iacute;", "Í");
@@ -288,6 +266,8 @@ namespace PSTPrineTix
                         str = str.Replace("&larr;", "←");
                         str = str.Replace("&lArr;", "⇐");
                         str = str.Replace("&Auml;", "Ä");
+                        // As in the other branch, "&amp;" is decoded last, so "&amp;gt;" stays "&gt;".
+                        str = str.Replace("&amp;", "&");
                     }
                 }
             }

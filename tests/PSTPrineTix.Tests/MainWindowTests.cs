@@ -25,17 +25,16 @@ namespace PSTPrineTix.Tests
         [Fact]
         public void HTMLReplacement_DecodesOnlyBodiesWithTagsOrEncodedDocuments()
         {
-            // Literal tags in any case, with body>: the first branch, which has no &larr; rule.
-            Assert.Equal("<HTML><body>a<b>© Γ ><&lt;&larr;</body></HTML>",
-                Rewrite("HTMLReplacement", "<HTML><body>a&lt;b&gt;&copy;&nbsp;&Gamma; &amp;gt;<&amp;lt;&larr;</body></HTML>"));
-            // html> without a lower-case body> is left as it is.
-            Assert.Equal("<html><BODY>&lt;</BODY></html>", Rewrite("HTMLReplacement", "<html><BODY>&lt;</BODY></html>"));
+            // Literal tags in any case, with body>: the first branch, which has no &larr; rule and
+            // keeps the sender's escaped angle brackets as text, not markup.
+            Assert.Equal("<HTML><BODY>a&lt;b&gt;© Γ &gt;<&lt;&larr;</BODY></HTML>",
+                Rewrite("HTMLReplacement", "<HTML><BODY>a&lt;b&gt;&copy;&nbsp;&Gamma; &amp;gt;<&amp;lt;&larr;</BODY></HTML>"));
 
-            // An encoded document after the first character: the second branch, which decodes &larr;.
-            Assert.Equal("x<html><body>←'</body></html>",
-                Rewrite("HTMLReplacement", "x&lt;html&gt;&lt;body&gt;&larr;&amp;apos;&lt;/body&gt;&lt;/html&gt;"));
-            // The marker at the very start, or no marker at all, leaves the text unchanged.
-            Assert.Equal("&lt;html&gt;&larr;", Rewrite("HTMLReplacement", "&lt;html&gt;&larr;"));
+            // An encoded document, marker at the very start: the second branch, which decodes
+            // &larr; and decodes the escaped &amp;apos; once only.
+            Assert.Equal("<html><body>←&apos;</body></html>",
+                Rewrite("HTMLReplacement", "&lt;html&gt;&lt;body&gt;&larr;&amp;apos;&lt;/body&gt;&lt;/html&gt;"));
+            // No marker at all leaves the text unchanged.
             Assert.Equal("plain &lt;b&gt; text", Rewrite("HTMLReplacement", "plain &lt;b&gt; text"));
         }
 
