@@ -55,10 +55,8 @@ namespace PSTPrineTix.Tests
             string noThird = Key(36470) + "x" + Key(31973) + Key(36518) + Key(38076);
             Assert.Equal(noThird, Rewrite("ComanyOptions", noThird));
 
-            // Second branch: 31973 after the first character.
-            Assert.Equal("x" + Key(31973) + Key(38073), Rewrite("ComanyOptions", "x" + Key(31973) + Key(38076)));
-            string atStart = Key(31973) + Key(38076);
-            Assert.Equal(atStart, Rewrite("ComanyOptions", atStart));
+            // Second branch: 31973 anywhere, also at the very start.
+            Assert.Equal(Key(31973) + Key(38073), Rewrite("ComanyOptions", Key(31973) + Key(38076)));
 
             // No marker: unchanged.
             string plain = "x" + Key(36518) + Key(38076);

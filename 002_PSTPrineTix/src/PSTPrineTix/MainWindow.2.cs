@@ -141,9 +141,9 @@ namespace PSTPrineTix
         }
         else
         {
-          // The test is > 0, not >= 0, so a marker at the very start of the message does not
-          // select this branch. This check is also culture-sensitive and case-sensitive.
-          found = message.IndexOf(StringTable.Get(31973), 0) > 0;
+          // A marker anywhere, also at the very start, selects this branch. This check is
+          // culture-sensitive and case-sensitive.
+          found = message.IndexOf(StringTable.Get(31973), 0) >= 0;
           if (found)
           {
             // Many replacement texts in this branch are table entries that the first branch also
