@@ -31,7 +31,8 @@ namespace PSTPrineTix
                         // exactly. "&Aring;" and "&aring;" are separate rules, and "&LT;" is never
                         // decoded. Entities are matched by name only, so numeric forms such as
                         // "&#60;" pass through unchanged. The body is already html, so "&lt;" and
-                        // "&gt;" stay escaped: decoding them would turn the sender's text into markup.
+                        // "&gt;" stay escaped: decoding them would turn the sender's text into
+                        // markup.
                         // "&nbsp;" becomes an ordinary space. Runs of these may therefore collapse
                         // into one space when the exported HTML is rendered.
                         str = str.Replace("&nbsp;", " ");
@@ -134,7 +135,7 @@ namespace PSTPrineTix
                         str = str.Replace("&Ccedil;", "Ç");
                         str = str.Replace("&Epsilon;", "Ε");
                         str = str.Replace("&Euml;", "Ë");
-                        // This is the last entity rule of the literal-tag branch. Entities that appear
+                        // This is the last entity rule of this branch. Entities that appear
                         // only in the other branch, such as "&Iacute;" or "&larr;", stay encoded
                         // when the input already has real html or head tags.
                         str = str.Replace("&Gamma;", "Γ");
@@ -266,7 +267,8 @@ namespace PSTPrineTix
                         str = str.Replace("&larr;", "←");
                         str = str.Replace("&lArr;", "⇐");
                         str = str.Replace("&Auml;", "Ä");
-                        // As in the other branch, "&amp;" is decoded last, so "&amp;gt;" stays "&gt;".
+                        // As in the other branch, "&amp;" is decoded last, so "&amp;gt;" stays
+                        // "&gt;".
                         str = str.Replace("&amp;", "&");
                     }
                 }
