@@ -16,6 +16,7 @@ namespace PSTPrineTix
     }
 }
 
-// The program's own namespaces that MainWindow.2.cs names; none of their members is called.
+// The program's own namespaces that MainWindow.HtmlReplacement.cs names; none of their
+// members is called.
 namespace PSTPrineTix.UI { }
 namespace RegistryHelp { }
